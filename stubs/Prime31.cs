@@ -1,0 +1,2 @@
+// Stand-in for the Prime31 plug-ins: only the namespace that the sources name.
+namespace Prime31 { }
